@@ -207,6 +207,7 @@ namespace SyncScreen
             // A missing or unreadable file gives null, and the defaults are used: 1 column and 8
             // messages.
             if (SyncScreenConfig == null) SyncScreenConfig = new CommonConfig();
+            screen.SyncScreenConfig = SyncScreenConfig;
             if (SyncScreenConfig.WorkAsIntegrateColumns <= 0)
             {
                 SyncScreenConfig.WorkAsIntegrateColumns = 1;
@@ -457,7 +458,7 @@ namespace SyncScreen
 
         private void SetColor(Button button, Color color)
         {
-            if (button.BackColor == Color.Transparent)
+            if (color == Color.Transparent)
             {
                 button.BackgroundImage = TransPic;
             }
