@@ -1,4 +1,3 @@
-using System;
 using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
@@ -55,7 +54,7 @@ namespace SyncScreen
             {
                 return;
             }
-            var columns = Math.Max(Model.Colums, 1);
+            var columns = Model.Colums;
             var slot = Model.Window.Size;
             if (SyncScreenConfig != null && SyncScreenConfig.WorkAsIntegrateDirect == 2)
             {

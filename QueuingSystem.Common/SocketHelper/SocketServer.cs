@@ -36,8 +36,7 @@ namespace QueuingSystem.Common.SocketHelper
         {
             Socket.Bind(new IPEndPoint(IPAddress.Parse(ip), port));
             Socket.Listen(MaxListen);
-            var listener = Socket;
-            new Thread(() => Accept(listener)) { IsBackground = true }.Start();
+            new Thread(Accept) { IsBackground = true }.Start();
         }
 
         /// <summary>
@@ -56,13 +55,13 @@ namespace QueuingSystem.Common.SocketHelper
             }
         }
 
-        private void Accept(Socket listener)
+        private void Accept()
         {
             try
             {
                 while (true)
                 {
-                    var client = listener.Accept();
+                    var client = Socket.Accept();
                     lock (clients)
                     {
                         clients.Add(client);
