@@ -775,10 +775,11 @@ namespace SyncScreen
             {
                 SyncScreenConfig.SocketAutoStart = CHK_SocketAutoStart.Checked;
                 SyncScreenConfig.SocketIP = Convert.ToString(CMB_SocketIP.SelectedValue);
-                SyncScreenConfig.SocketPort = Convert.ToInt32(TXT_SocketPort.Text);
+                // As in the size fields, an empty port, column or count field counts as 0.
+                SyncScreenConfig.SocketPort = Convert.ToInt32(string.IsNullOrEmpty(TXT_SocketPort.Text) ? "0" : TXT_SocketPort.Text);
 
-                SyncScreenConfig.WorkAsIntegrateColumns = Convert.ToInt32(TxtColumns.Text);
-                SyncScreenConfig.WorkAsIntegrateNums = Convert.ToInt32(TxtNums.Text);
+                SyncScreenConfig.WorkAsIntegrateColumns = Convert.ToInt32(string.IsNullOrEmpty(TxtColumns.Text) ? "0" : TxtColumns.Text);
+                SyncScreenConfig.WorkAsIntegrateNums = Convert.ToInt32(string.IsNullOrEmpty(TxtNums.Text) ? "0" : TxtNums.Text);
                 if (RdoHorizonal.Checked)
                 {
                     SyncScreenConfig.WorkAsIntegrateDirect = 1;
@@ -787,7 +788,7 @@ namespace SyncScreen
                 {
                     SyncScreenConfig.WorkAsIntegrateDirect = 2;
                 }
-                SyncScreenConfig.SocketPort = Convert.ToInt32(TXT_SocketPort.Text);
+                SyncScreenConfig.SocketPort = Convert.ToInt32(string.IsNullOrEmpty(TXT_SocketPort.Text) ? "0" : TXT_SocketPort.Text);
 
                 SyncScreenConfig.ScrollAllScreen = ChkIsShowAll.Checked;
             }
