@@ -812,7 +812,11 @@ namespace SyncScreen
 
         private void PickColor_Click(object sender, EventArgs e)
         {
-            colorDialog.ShowDialog();
+            // Cancel leaves the colour as it was.
+            if (colorDialog.ShowDialog() != DialogResult.OK)
+            {
+                return;
+            }
             Color color = colorDialog.Color;
             if (sender is Button)
             {
