@@ -146,6 +146,7 @@ namespace SyncScreen.controls
         {
             InitializeComponent();
             this.Loaded += new RoutedEventHandler(MarqueeControl_Loaded);
+            this.Unloaded += new RoutedEventHandler(MarqueeControl_Unloaded);
         }
 
         ScrollViewer scrollViewer;
@@ -163,6 +164,26 @@ namespace SyncScreen.controls
                 {
                     MirrorReflesher.Start();
                 }
+            }
+            else if (Enabled)
+            {
+                // Loaded again after Unloaded stopped the timers; the mirror tick restarts the
+                // scroll timer.
+                MirrorReflesher.Start();
+            }
+        }
+
+        void MarqueeControl_Unloaded(object sender, RoutedEventArgs e)
+        {
+            // The dispatcher holds a running timer, so a control taken out of the tree (a slot of
+            // a replaced message list, or a closed window) would go on rendering.
+            if (MirrorReflesher != null)
+            {
+                MirrorReflesher.Stop();
+            }
+            if (ScrollTimer != null)
+            {
+                ScrollTimer.Stop();
             }
         }
 
