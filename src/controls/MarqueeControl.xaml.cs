@@ -108,10 +108,10 @@ namespace SyncScreen.controls
                 if (obj.ScrollTimer != null)
                 {
                     // Sets the time per one-pixel step so that Speed is in seconds per control
-                    // width; e.g. Speed 10 with ActualWidth 500 gives 20 ms. The value is only
-                    // applied once the scroll timer exists; until then it is read when the timer
-                    // is created.
-                    double ms = value * 1000 / obj.ActualWidth;
+                    // width; e.g. Speed 10 with ActualWidth 500 gives 20 ms. Zero or less gives
+                    // 200 ms, as at creation. The value is only applied once the scroll timer
+                    // exists; until then it is read when the timer is created.
+                    double ms = value > 0 ? value * 1000 / obj.ActualWidth : 200;
                     obj.ScrollTimer.Interval = GetTimeSpan(Convert.ToInt64(ms));
                 }
             }
@@ -222,9 +222,9 @@ namespace SyncScreen.controls
                     ScrollTimer.Tick += new EventHandler(ScrollTimer_Tick);
                     if (Speed > 0)
                     {
-                        // At creation the width is doubled, e.g. Speed 10 with ActualWidth 500
-                        // gives 10 ms per step.
-                        double ms = Convert.ToDouble(Speed) * 1000 / (this.ActualWidth * 2);
+                        // The same interval as SpeedChanged sets, e.g. Speed 10 with ActualWidth
+                        // 500 gives 20 ms per step.
+                        double ms = Convert.ToDouble(Speed) * 1000 / this.ActualWidth;
                         ScrollTimer.Interval = GetTimeSpan(Convert.ToInt64(ms));
                     }
                     else
