@@ -278,8 +278,11 @@ namespace SyncScreen
             {
                 BtnOpen_Click(sender, e);
                 StartSocket();
-                BTN_SocketStart.Hide();
-                BTN_SocketStop.Show();
+                if (socketServer != null)
+                {
+                    BTN_SocketStart.Hide();
+                    BTN_SocketStop.Show();
+                }
                 ShowInTaskbar = false;
                 notifyIcon.Icon = Icon;
                 Visible = false;
@@ -659,8 +662,13 @@ namespace SyncScreen
         private void Btn_SocketStart_Click(object sender, EventArgs e)
         {
             StartSocket();
-            BTN_SocketStart.Hide();
-            BTN_SocketStop.Show();
+            // A failed start (a port in use, an address not on this machine) leaves 开始监听
+            // shown.
+            if (socketServer != null)
+            {
+                BTN_SocketStart.Hide();
+                BTN_SocketStop.Show();
+            }
         }
 
         private void StartSocket()
@@ -748,6 +756,8 @@ namespace SyncScreen
             catch (Exception ex)
             {
                 LogHelper.Error(ex);
+                // The server that failed to start is closed, and null marks it as not listening.
+                StopSocket();
             }
 
         }
