@@ -449,7 +449,7 @@ namespace SyncScreen
             var window = new VirtualWindow();
             // Index is Count + 1, which is 1 for an empty list.
             window.Index = VirtualWindows.Count + 1;
-            ((VirtualWindowBlock)window).Size = new Size(256, 32);
+            window.Size = new Size(256, 32);
             window.Location = new Point(0, 0);
             // The status block matches the outer window, 256x32, at 0,0.
             window.WindowStatusBlock.Size = new Size(256, 32);
@@ -558,7 +558,7 @@ namespace SyncScreen
             win.WindowStatusBlock.Size = new Size(Convert.ToInt32(string.IsNullOrEmpty(VW_S_Width.Text) ? "0" : VW_S_Width.Text),
                 Convert.ToInt32(string.IsNullOrEmpty(VW_S_Height.Text) ? "0" : VW_S_Height.Text));
             win.WindowStatusBlock.Location = new Point(Convert.ToInt32(string.IsNullOrEmpty(VW_S_X.Text) ? "0" : VW_S_X.Text), Convert.ToInt32(string.IsNullOrEmpty(VW_S_Y.Text) ? "0" : VW_S_Y.Text));
-            ((VirtualWindowBlock)win).Size = win.WindowStatusBlock.Size;
+            win.Size = win.WindowStatusBlock.Size;
             // The outer window always sits at 0,0 and takes the status block's size. Only the
             // block uses the X/Y fields.
             win.Location = new Point(0, 0);
@@ -684,7 +684,7 @@ namespace SyncScreen
                 socketServer.MaxListen = 10;
                 socketServer.Start();
 
-                ((BaseSocket)socketServer).ReceiveMessage += new DG_ReceiveMessage(
+                socketServer.ReceiveMessage += new DG_ReceiveMessage(
                     (object socketsender, byte[] msgs, int msgLength, Socket client) =>
                     {
                         if (msgLength > 0)
@@ -767,9 +767,9 @@ namespace SyncScreen
         {
             if (socketServer!=null)
             {
-                if (((BaseSocket)socketServer).Socket.Connected)
+                if (socketServer.Socket.Connected)
                 {
-                    ((BaseSocket)socketServer).Shutdown(SocketShutdown.Both);
+                    socketServer.Shutdown(SocketShutdown.Both);
                 }
                 socketServer.Stop();
                 

@@ -224,7 +224,7 @@ namespace SyncScreen.controls
                     {
                         // The same interval as SpeedChanged sets, e.g. Speed 10 with ActualWidth
                         // 500 gives 20 ms per step.
-                        double ms = Convert.ToDouble(Speed) * 1000 / this.ActualWidth;
+                        double ms = Speed * 1000 / this.ActualWidth;
                         ScrollTimer.Interval = GetTimeSpan(Convert.ToInt64(ms));
                     }
                     else

@@ -35,7 +35,7 @@ namespace SyncScreen.Tests
             var server = new SocketServer("127.0.0.1", port);
             server.MaxListen = 10;
             server.Start();
-            ((BaseSocket)server).ReceiveMessage += new DG_ReceiveMessage(
+            server.ReceiveMessage += new DG_ReceiveMessage(
                 (object sender, byte[] msgs, int msgLength, Socket client) =>
                 {
                     received.Add(new Received { Msgs = msgs, MsgLength = msgLength });
@@ -46,9 +46,9 @@ namespace SyncScreen.Tests
         // As StopSocket stops it.
         private static void StopServer(SocketServer server)
         {
-            if (((BaseSocket)server).Socket.Connected)
+            if (server.Socket.Connected)
             {
-                ((BaseSocket)server).Shutdown(SocketShutdown.Both);
+                server.Shutdown(SocketShutdown.Both);
             }
             server.Stop();
         }
