@@ -248,8 +248,7 @@ namespace SyncScreen
             // and StartSocket uses that value.
             if (ips.Contains(SyncScreenConfig.SocketIP))
             {
-                var index = ips.IndexOf(SyncScreenConfig.SocketIP);
-                CMB_SocketIP.SelectedIndex = index;
+                CMB_SocketIP.SelectedIndex = ips.IndexOf(SyncScreenConfig.SocketIP);
             }
             #endregion 
 
@@ -723,8 +722,7 @@ namespace SyncScreen
                                 // after it is lowered, the queue shrinks by one per new message.
                                 if (MessageQueue.Count> SyncScreenConfig.WorkAsIntegrateNums)
                                 {
-                                    LedMessage deletedMessage=null;
-                                    MessageQueue.TryDequeue(out deletedMessage);
+                                    MessageQueue.TryDequeue(out _);
                                 }
                                 LogHelper.Info("新消息：{0}", message.StatusText);
                                 // This handler runs on the socket's thread, so the WPF screen is
@@ -736,8 +734,7 @@ namespace SyncScreen
                                     // newest-first holds whatever time the sender put in the
                                     // message. Example: with WorkAsIntegrateNums 8 and 9 queued,
                                     // the oldest is left out.
-                                    var message2 = MessageQueue.OrderByDescending(o => o.Received).Take(SyncScreenConfig.WorkAsIntegrateNums).ToList();
-                                    screen.Model.LedMessages = new ObservableCollection<LedMessage>(message2);
+                                    screen.Model.LedMessages = new ObservableCollection<LedMessage>(MessageQueue.OrderByDescending(o => o.Received).Take(SyncScreenConfig.WorkAsIntegrateNums).ToList());
                                 }));
 
                             }
