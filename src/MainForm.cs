@@ -473,15 +473,15 @@ namespace SyncScreen
         }
 
 
-        private void ShowPs(PhysicalScreen screen)
+        private void ShowPs(PhysicalScreen ps)
         {
-            PS_Width.Text = screen.Size.Width.ToString();
-            PS_Height.Text = screen.Size.Height.ToString();
-            PS_X.Text = screen.Location.X.ToString();
-            PS_Y.Text = screen.Location.Y.ToString();
-            CBX_GLOBAL_MARQUEE_ENABLED.Checked = screen.GlobalMarqueeEnabled;
-            CBX_GLOBAL_MARQUEE_SPEED.Text = Convert.ToString(screen.GlobalMarqueeSpeed);
-            SetColor(PS_BackColor_Selector, screen.BackColor);
+            PS_Width.Text = ps.Size.Width.ToString();
+            PS_Height.Text = ps.Size.Height.ToString();
+            PS_X.Text = ps.Location.X.ToString();
+            PS_Y.Text = ps.Location.Y.ToString();
+            CBX_GLOBAL_MARQUEE_ENABLED.Checked = ps.GlobalMarqueeEnabled;
+            CBX_GLOBAL_MARQUEE_SPEED.Text = Convert.ToString(ps.GlobalMarqueeSpeed);
+            SetColor(PS_BackColor_Selector, ps.BackColor);
 
         }
 
